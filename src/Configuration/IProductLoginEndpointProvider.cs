@@ -1,0 +1,10 @@
+namespace Zalrilio.Client.Common.Configuration
+{
+	public interface IProductLoginEndpointProvider
+	{
+		string GetPingEndpoint();
+		string GetLoginEndpoint();
+		string GetRegisterEndpoint();
+		string GetHoldingEndpoint();
+	}
+}
