@@ -30,7 +30,7 @@ namespace Zalrilio.Client.Common.Domain
 				return false;
 			}
 
-            var valuesal = this.ProductCode == y.ProductCode &&
+            var propertiesAreEqual = this.ProductCode == y.ProductCode &&
                 this.MajorVersion == y.MajorVersion &&
                 this.MinorVersion == y.MinorVersion &&
                 this.ProductName == y.ProductName &&
@@ -41,7 +41,7 @@ namespace Zalrilio.Client.Common.Domain
                 this.IsAutomatedSession == y.IsAutomatedSession &&
                 this.EnvironmentData.Count == y.EnvironmentData.Count;
 
-            if (!valuesal)
+            if (!propertiesAreEqual)
             {
                 return false;
             }
