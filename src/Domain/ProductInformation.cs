@@ -18,28 +18,28 @@ namespace Zalrilio.Client.Common.Domain
 
 		public Dictionary<string, string> EnvironmentData = new Dictionary<string, string>();
 
-		public bool Equals(ProductInformation y)
+		public bool Equals(ProductInformation other)
 		{
-			if (ReferenceEquals(this, y))
+			if (ReferenceEquals(this, other))
 			{
 				return true;
 			}
 
-			if (ReferenceEquals(y, null))
+			if (ReferenceEquals(other, null))
 			{
 				return false;
 			}
 
-            var propertiesAreEqual = this.ProductCode == y.ProductCode &&
-                this.MajorVersion == y.MajorVersion &&
-                this.MinorVersion == y.MinorVersion &&
-                this.ProductName == y.ProductName &&
-                this.BuyNowUrl == y.BuyNowUrl &&
-                this.FindOutMoreUrl == y.FindOutMoreUrl &&
-                this.ProductDisplayName == y.ProductDisplayName &&
-                this.ProductTrialBlurb == y.ProductTrialBlurb &&
-                this.IsAutomatedSession == y.IsAutomatedSession &&
-                this.EnvironmentData.Count == y.EnvironmentData.Count;
+            var propertiesAreEqual = this.ProductCode == other.ProductCode &&
+                this.MajorVersion == other.MajorVersion &&
+                this.MinorVersion == other.MinorVersion &&
+                this.ProductName == other.ProductName &&
+                this.BuyNowUrl == other.BuyNowUrl &&
+                this.FindOutMoreUrl == other.FindOutMoreUrl &&
+                this.ProductDisplayName == other.ProductDisplayName &&
+                this.ProductTrialBlurb == other.ProductTrialBlurb &&
+                this.IsAutomatedSession == other.IsAutomatedSession &&
+                this.EnvironmentData.Count == other.EnvironmentData.Count;
 
             if (!propertiesAreEqual)
             {
@@ -47,7 +47,7 @@ namespace Zalrilio.Client.Common.Domain
             }
 
 
-			var containsAnyDifferentValues = this.EnvironmentData.Except(y.EnvironmentData).Any();
+			var containsAnyDifferentValues = this.EnvironmentData.Except(other.EnvironmentData).Any();
 			if (containsAnyDifferentValues)
 			{
 				return false;
