@@ -67,11 +67,7 @@ namespace Zalrilio.Client.Common.Domain
             hashCode = hashCode ^ string.Format("ProductTrialBlurb:{0}", ProductTrialBlurb).GetHashCode();
             hashCode = hashCode ^ string.Format("IsAutomatedSession:{0}", IsAutomatedSession).GetHashCode();
 
-            var seedHashCode = hashCode;
-
-            var hashCodeAggregate = hashCodes.Aggregate(seedHashCode, (current, code) => current ^ code);
-
-            return hashCodeAggregate;
+            return hashCodes.Aggregate(hashCode, (current, code) => current ^ code);
         }
 
 		public ProductInformation InMicrosoftProduct(string productId)
